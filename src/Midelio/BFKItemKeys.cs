@@ -1,0 +1,6 @@
+namespace Midelio
+{
+    public enum BFKItemKeys
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Midelio
+{
+    [System.Serializable]
+    public class Item
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Midelio
+{
+    public class ProbabilityObject
+    {
+        public float Weight;
+    }
+}
