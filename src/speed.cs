@@ -12,7 +12,7 @@ public class speed : MonoBehaviour {
 	void Update () {
 
 		// Magnitude ignores direction; "f1" rounds to one decimal, so 12.36 shows as 12.4.
-		text.text = "Speed: " + car.GetComponent<Rigidbody>().velocity.magnitude.ToString("f1") + " km/s"; }
+		text.text = "Speed: " + car.GetComponent<Rigidbody>().velocity.magnitude.ToString("f1") + " m/s"; }
 
 	
 }

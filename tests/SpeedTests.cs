@@ -16,6 +16,6 @@ public class SpeedTests
 
         display.SendMessage("Update");
 
-        Assert.Equal("Speed: 5.0 km/s", meter.text.text);
+        Assert.Equal("Speed: 5.0 m/s", meter.text.text);
     }
 }
